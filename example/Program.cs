@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -41,7 +40,7 @@ namespace Example
             toolTip.UserControlToolTip_TT = "Chuột quang không dây 2.4 GHz, pin AA, dùng được 12 tháng.";
             if (args.Length > 0)
             {
-                toolTip.UserControlToolTip_HA = Path.GetFullPath(args[0]);
+                toolTip.UserControlToolTip_HA = args[0];
             }
 
             panel = new Grid();

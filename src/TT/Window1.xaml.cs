@@ -117,7 +117,7 @@ namespace CustomToolTip
         {
             if (File.Exists(PathHA))
             {
-                imgHinhAnh.Source = new BitmapImage(new Uri(PathHA, UriKind.Absolute));
+                imgHinhAnh.Source = new BitmapImage(new Uri(Path.GetFullPath(PathHA), UriKind.Absolute));
             }
 
         }
