@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls;
 using System.IO;
-using System.Drawing.Imaging;
 
 namespace CustomToolTip
 {
@@ -86,7 +85,7 @@ namespace CustomToolTip
         {
             get
             {
-                return (string)tbThongTin.Text;
+                return tbThongTin.Text;
             }
             set
             {
